@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class DogController : MonoBehaviour
+{
+	public float currentSpeed;
+	public Animation animations;
+}
