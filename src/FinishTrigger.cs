@@ -27,14 +27,15 @@ public class FinishTrigger : MonoBehaviour
 
     public void OnTriggerEnter(Collider other)
     {
-        // Counts every entry, player or not, so the reported place is the player's order of
-        // crossing.
+        // Counts every entry, player or not; the player's crossing reports its order in the lap.
         positionCounter++;
 
         if (other.gameObject.tag == "Player")
         {
             Manager.LapCount(1);
             Counter++;
+            Manager.playerPosition(positionCounter);
+            positionCounter -= Manager.opponentCounter;
         }
         else
         {
@@ -48,7 +49,5 @@ public class FinishTrigger : MonoBehaviour
                 if(lapCounter == Manager.TargetLaps && !Manager.levelCompleted) { Manager.LevelFailed(); }
             }
         }
-
-        Manager.playerPosition(positionCounter);
     }
 }

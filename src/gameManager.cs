@@ -8,7 +8,6 @@ public class gameManager : MonoBehaviour
 	public bool levelFailed;
 	public int laps;
 	public int position;
-	bool positionKept;
 
 	public void LapCount(int lap)
 	{
@@ -21,10 +20,8 @@ public class gameManager : MonoBehaviour
 		levelFailed = true;
 	}
 
-	// Keeps the place given at the crossing that completed the level.
 	public void playerPosition(int place)
 	{
-		if (!positionKept) { position = place; }
-		positionKept = levelCompleted;
+		position = place;
 	}
 }
